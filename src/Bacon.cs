@@ -2,6 +2,14 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 namespace SetupDownloader {
+  [ComVisible (true),
+  InterfaceType (ComInterfaceType.InterfaceIsIDispatch)]
+  public interface IBacon {
+    IButton button { get; }
+    IDialog dialog { get; }
+    IResources resources { get; }
+  }
+
   [ComVisible (true)]
   public class Bacon: IBacon {
     /// <summary>

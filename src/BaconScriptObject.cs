@@ -2,6 +2,12 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace SetupDownloader {
+  [ComVisible (true),
+  InterfaceType (ComInterfaceType.InterfaceIsIDispatch)]
+  public interface IBaconScriptObject {
+    IBacon bacon { get; }
+  }
+
   /// <summary>
   /// Exposed to the hosted page's script; its COM interface is IBaconScriptObject, so members
   /// absent from that interface are not seen by script.
